@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
                 /// being stripped even though nothing in this file calls it.
                 /// </summary>
                 [Preserve]
-                public class AotStubs
+                public partial class AotStubs
                 {
                     /// <summary>
                     /// [Preserve] is repeated on each method because a class-level attribute alone
