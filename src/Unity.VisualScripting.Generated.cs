@@ -342,8 +342,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Vector3_op_UnaryNegation()
         {
             UnityEngine.Vector3 operand = default;
-            // There is no expression line in this stub. The invoker with one argument and one
-            // result is the only instantiation it names, and both types are Vector3.
+            _ = -operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3>(default);
             invoker.Invoke(default, operand);
             invoker.Invoke(default);
@@ -545,8 +544,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Vector2_op_UnaryNegation()
         {
             UnityEngine.Vector2 operand = default;
-            // As with the Vector3 negation stub, only the invoker instantiation names this
-            // operator.
+            _ = -operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2>(default);
             invoker.Invoke(default, operand);
             invoker.Invoke(default);

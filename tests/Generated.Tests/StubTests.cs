@@ -27,9 +27,7 @@ namespace Generated.Tests
                     .Where(method => method.DeclaringType.Namespace != "Unity.VisualScripting" && method.DeclaringType != typeof(Array))
                     .ToList();
                 var op = Regex.Match(stub.Name, @"^(\w+?)_(op_[A-Za-z]+)(_\d+)?$");
-                if (op.Success && op.Groups[2].Value == "op_UnaryNegation")
-                    members.Add(typeof(UnityEngine.Object).Assembly.GetType(op.Groups[1].Value.Replace('_', '.')).GetMethod("op_UnaryNegation"));
-                else if (op.Success && !members.Any(method => method.Name == op.Groups[2].Value))
+                if (op.Success && !members.Any(method => method.Name == op.Groups[2].Value))
                     faults.Add($"{stub.Name}: names no {op.Groups[2].Value}");
                 foreach (var invoker in named.OfType<ConstructorInfo>().Where(constructor => constructor.DeclaringType.IsGenericType))
                 {
