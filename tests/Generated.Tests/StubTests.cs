@@ -26,9 +26,9 @@ namespace Generated.Tests
                 var members = named.OfType<MethodInfo>()
                     .Where(method => method.DeclaringType.Namespace != "Unity.VisualScripting" && method.DeclaringType != typeof(Array))
                     .ToList();
-                var op = Regex.Match(stub.Name, @"^(\w+?)_(op_[A-Za-z]+)(_\d+)?$");
-                if (op.Success && !members.Any(method => method.Name == op.Groups[2].Value))
-                    faults.Add($"{stub.Name}: names no {op.Groups[2].Value}");
+                var op = Regex.Match(stub.Name, @"^\w+?_(op_[A-Za-z]+)(_\d+)?$");
+                if (op.Success && !members.Any(method => method.Name == op.Groups[1].Value))
+                    faults.Add($"{stub.Name}: names no {op.Groups[1].Value}");
                 foreach (var invoker in named.OfType<ConstructorInfo>().Where(constructor => constructor.DeclaringType.IsGenericType))
                 {
                     var arguments = invoker.DeclaringType.GetGenericArguments();
