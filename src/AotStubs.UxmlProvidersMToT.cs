@@ -23,22 +23,22 @@ namespace Unity.VisualScripting.Generated.Aot
             // Using the operator instead of a named method makes the compiler emit a direct call
             // to UnityEngine.Object's op_Inequality, which gives stripping a static reference to
             // keep. With both operands null, the result is false.
-            var op_InequalityObjectObjectResult = op_InequalityObjectObjectNull != op_InequalityObjectObjectNull1;
+            var result = op_InequalityObjectObjectNull != op_InequalityObjectObjectNull1;
             // Ahead-of-time compilers emit code only for the generic instantiations they can see
             // at build time. An instantiation whose arguments include a value type, such as
             // System.Boolean, gets its own compiled code instead of sharing a reference-type
             // version. Writing out StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object,
             // System.Boolean> here makes that closed type exist in the build. No method is passed
             // to the constructor, so the stub relies only on the type being named.
-            var op_InequalityObject____ObjectObject____BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             // The two Invoke calls pass different numbers of arguments, so the compiler binds each
             // one to the overload that fits that count, and both overloads are referenced. The
             // argument types are the invoker's own type arguments, which keeps this call on the
             // typed form.
-            op_InequalityObject____ObjectObject____BoolInvoker.Invoke(null, op_InequalityObjectObjectNull, op_InequalityObjectObjectNull1);
+            invoker.Invoke(null, op_InequalityObjectObjectNull, op_InequalityObjectObjectNull1);
             // This is the target-only form of Invoke. It sits beside the three-argument call above
             // so that the shorter call shape is compiled for this instantiation as well.
-            op_InequalityObject____ObjectObject____BoolInvoker.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -54,16 +54,16 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object op_ImplicitObjectBoolNull = null;
             // A null reference converts to false here. The conversion is the member being kept,
             // and the local exists only so the cast can stand as a statement.
-            var op_ImplicitObjectBoolResult = (System.Boolean)op_ImplicitObjectBoolNull;
+            var result = (System.Boolean)op_ImplicitObjectBoolNull;
             // This invoker is closed over one argument type plus System.Boolean to match the
             // single-parameter conversion. It is a different instantiation from the two-argument
             // one in the comparison stubs, so it has to be named separately.
-            var op_ImplicitObject_BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             // The call passes one argument after the target, which matches the conversion's single
             // parameter. Together with the target-only call below, both overload shapes of this
             // instantiation appear in the build.
-            op_ImplicitObject_BoolInvoker.Invoke(null, op_ImplicitObjectBoolNull);
-            op_ImplicitObject_BoolInvoker.Invoke(null);
+            invoker.Invoke(null, op_ImplicitObjectBoolNull);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -80,12 +80,12 @@ namespace Unity.VisualScripting.Generated.Aot
             // The == on two UnityEngine.Object operands compiles to a call to op_Equality. Two
             // null references compare equal, so the result is true. The assignment is there only
             // because a bare comparison is not a statement.
-            var op_EqualityObjectObjectResult = op_EqualityObjectObjectNull == op_EqualityObjectObjectNull1;
+            var result = op_EqualityObjectObjectNull == op_EqualityObjectObjectNull1;
             // This is the same closed invoker type as in the inequality stubs. Between the two
             // kinds of stub, only the operator referenced on the line above differs.
-            var op_EqualityObject____ObjectObject____BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            op_EqualityObject____ObjectObject____BoolInvoker.Invoke(null, op_EqualityObjectObjectNull, op_EqualityObjectObjectNull1);
-            op_EqualityObject____ObjectObject____BoolInvoker.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_EqualityObjectObjectNull, op_EqualityObjectObjectNull1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -97,10 +97,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object op_InequalityObjectObjectNull = null;
             UnityEngine.Object op_InequalityObjectObjectNull1 = null;
-            var op_InequalityObjectObjectResult = op_InequalityObjectObjectNull != op_InequalityObjectObjectNull1;
-            var op_InequalityObject____ObjectObject____BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            op_InequalityObject____ObjectObject____BoolInvoker.Invoke(null, op_InequalityObjectObjectNull, op_InequalityObjectObjectNull1);
-            op_InequalityObject____ObjectObject____BoolInvoker.Invoke(null);
+            var result = op_InequalityObjectObjectNull != op_InequalityObjectObjectNull1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_InequalityObjectObjectNull, op_InequalityObjectObjectNull1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -111,10 +111,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UIElements_PopupWindow_UxmlSerializedData_op_Implicit()
         {
             UnityEngine.Object op_ImplicitObjectBoolNull = null;
-            var op_ImplicitObjectBoolResult = (System.Boolean)op_ImplicitObjectBoolNull;
-            var op_ImplicitObject_BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            op_ImplicitObject_BoolInvoker.Invoke(null, op_ImplicitObjectBoolNull);
-            op_ImplicitObject_BoolInvoker.Invoke(null);
+            var result = (System.Boolean)op_ImplicitObjectBoolNull;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_ImplicitObjectBoolNull);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -122,10 +122,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object op_EqualityObjectObjectNull = null;
             UnityEngine.Object op_EqualityObjectObjectNull1 = null;
-            var op_EqualityObjectObjectResult = op_EqualityObjectObjectNull == op_EqualityObjectObjectNull1;
-            var op_EqualityObject____ObjectObject____BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            op_EqualityObject____ObjectObject____BoolInvoker.Invoke(null, op_EqualityObjectObjectNull, op_EqualityObjectObjectNull1);
-            op_EqualityObject____ObjectObject____BoolInvoker.Invoke(null);
+            var result = op_EqualityObjectObjectNull == op_EqualityObjectObjectNull1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_EqualityObjectObjectNull, op_EqualityObjectObjectNull1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -133,10 +133,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object op_InequalityObjectObjectNull = null;
             UnityEngine.Object op_InequalityObjectObjectNull1 = null;
-            var op_InequalityObjectObjectResult = op_InequalityObjectObjectNull != op_InequalityObjectObjectNull1;
-            var op_InequalityObject____ObjectObject____BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            op_InequalityObject____ObjectObject____BoolInvoker.Invoke(null, op_InequalityObjectObjectNull, op_InequalityObjectObjectNull1);
-            op_InequalityObject____ObjectObject____BoolInvoker.Invoke(null);
+            var result = op_InequalityObjectObjectNull != op_InequalityObjectObjectNull1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_InequalityObjectObjectNull, op_InequalityObjectObjectNull1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -147,10 +147,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UIElements_ProgressBar_UxmlSerializedData_op_Implicit()
         {
             UnityEngine.Object op_ImplicitObjectBoolNull = null;
-            var op_ImplicitObjectBoolResult = (System.Boolean)op_ImplicitObjectBoolNull;
-            var op_ImplicitObject_BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            op_ImplicitObject_BoolInvoker.Invoke(null, op_ImplicitObjectBoolNull);
-            op_ImplicitObject_BoolInvoker.Invoke(null);
+            var result = (System.Boolean)op_ImplicitObjectBoolNull;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_ImplicitObjectBoolNull);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -158,10 +158,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object op_EqualityObjectObjectNull = null;
             UnityEngine.Object op_EqualityObjectObjectNull1 = null;
-            var op_EqualityObjectObjectResult = op_EqualityObjectObjectNull == op_EqualityObjectObjectNull1;
-            var op_EqualityObject____ObjectObject____BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            op_EqualityObject____ObjectObject____BoolInvoker.Invoke(null, op_EqualityObjectObjectNull, op_EqualityObjectObjectNull1);
-            op_EqualityObject____ObjectObject____BoolInvoker.Invoke(null);
+            var result = op_EqualityObjectObjectNull == op_EqualityObjectObjectNull1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_EqualityObjectObjectNull, op_EqualityObjectObjectNull1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -169,10 +169,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object op_InequalityObjectObjectNull = null;
             UnityEngine.Object op_InequalityObjectObjectNull1 = null;
-            var op_InequalityObjectObjectResult = op_InequalityObjectObjectNull != op_InequalityObjectObjectNull1;
-            var op_InequalityObject____ObjectObject____BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            op_InequalityObject____ObjectObject____BoolInvoker.Invoke(null, op_InequalityObjectObjectNull, op_InequalityObjectObjectNull1);
-            op_InequalityObject____ObjectObject____BoolInvoker.Invoke(null);
+            var result = op_InequalityObjectObjectNull != op_InequalityObjectObjectNull1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_InequalityObjectObjectNull, op_InequalityObjectObjectNull1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -183,10 +183,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UIElements_RadioButtonGroup_UxmlSerializedData_op_Implicit()
         {
             UnityEngine.Object op_ImplicitObjectBoolNull = null;
-            var op_ImplicitObjectBoolResult = (System.Boolean)op_ImplicitObjectBoolNull;
-            var op_ImplicitObject_BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            op_ImplicitObject_BoolInvoker.Invoke(null, op_ImplicitObjectBoolNull);
-            op_ImplicitObject_BoolInvoker.Invoke(null);
+            var result = (System.Boolean)op_ImplicitObjectBoolNull;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_ImplicitObjectBoolNull);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -194,10 +194,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object op_EqualityObjectObjectNull = null;
             UnityEngine.Object op_EqualityObjectObjectNull1 = null;
-            var op_EqualityObjectObjectResult = op_EqualityObjectObjectNull == op_EqualityObjectObjectNull1;
-            var op_EqualityObject____ObjectObject____BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            op_EqualityObject____ObjectObject____BoolInvoker.Invoke(null, op_EqualityObjectObjectNull, op_EqualityObjectObjectNull1);
-            op_EqualityObject____ObjectObject____BoolInvoker.Invoke(null);
+            var result = op_EqualityObjectObjectNull == op_EqualityObjectObjectNull1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_EqualityObjectObjectNull, op_EqualityObjectObjectNull1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -205,10 +205,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object op_InequalityObjectObjectNull = null;
             UnityEngine.Object op_InequalityObjectObjectNull1 = null;
-            var op_InequalityObjectObjectResult = op_InequalityObjectObjectNull != op_InequalityObjectObjectNull1;
-            var op_InequalityObject____ObjectObject____BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            op_InequalityObject____ObjectObject____BoolInvoker.Invoke(null, op_InequalityObjectObjectNull, op_InequalityObjectObjectNull1);
-            op_InequalityObject____ObjectObject____BoolInvoker.Invoke(null);
+            var result = op_InequalityObjectObjectNull != op_InequalityObjectObjectNull1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_InequalityObjectObjectNull, op_InequalityObjectObjectNull1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -219,10 +219,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UIElements_RadioButton_UxmlSerializedData_op_Implicit()
         {
             UnityEngine.Object op_ImplicitObjectBoolNull = null;
-            var op_ImplicitObjectBoolResult = (System.Boolean)op_ImplicitObjectBoolNull;
-            var op_ImplicitObject_BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            op_ImplicitObject_BoolInvoker.Invoke(null, op_ImplicitObjectBoolNull);
-            op_ImplicitObject_BoolInvoker.Invoke(null);
+            var result = (System.Boolean)op_ImplicitObjectBoolNull;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_ImplicitObjectBoolNull);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -230,10 +230,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object op_EqualityObjectObjectNull = null;
             UnityEngine.Object op_EqualityObjectObjectNull1 = null;
-            var op_EqualityObjectObjectResult = op_EqualityObjectObjectNull == op_EqualityObjectObjectNull1;
-            var op_EqualityObject____ObjectObject____BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            op_EqualityObject____ObjectObject____BoolInvoker.Invoke(null, op_EqualityObjectObjectNull, op_EqualityObjectObjectNull1);
-            op_EqualityObject____ObjectObject____BoolInvoker.Invoke(null);
+            var result = op_EqualityObjectObjectNull == op_EqualityObjectObjectNull1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_EqualityObjectObjectNull, op_EqualityObjectObjectNull1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -241,10 +241,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object op_InequalityObjectObjectNull = null;
             UnityEngine.Object op_InequalityObjectObjectNull1 = null;
-            var op_InequalityObjectObjectResult = op_InequalityObjectObjectNull != op_InequalityObjectObjectNull1;
-            var op_InequalityObject____ObjectObject____BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            op_InequalityObject____ObjectObject____BoolInvoker.Invoke(null, op_InequalityObjectObjectNull, op_InequalityObjectObjectNull1);
-            op_InequalityObject____ObjectObject____BoolInvoker.Invoke(null);
+            var result = op_InequalityObjectObjectNull != op_InequalityObjectObjectNull1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_InequalityObjectObjectNull, op_InequalityObjectObjectNull1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -255,10 +255,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UIElements_RectField_UxmlSerializedData_op_Implicit()
         {
             UnityEngine.Object op_ImplicitObjectBoolNull = null;
-            var op_ImplicitObjectBoolResult = (System.Boolean)op_ImplicitObjectBoolNull;
-            var op_ImplicitObject_BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            op_ImplicitObject_BoolInvoker.Invoke(null, op_ImplicitObjectBoolNull);
-            op_ImplicitObject_BoolInvoker.Invoke(null);
+            var result = (System.Boolean)op_ImplicitObjectBoolNull;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_ImplicitObjectBoolNull);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -266,10 +266,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object op_EqualityObjectObjectNull = null;
             UnityEngine.Object op_EqualityObjectObjectNull1 = null;
-            var op_EqualityObjectObjectResult = op_EqualityObjectObjectNull == op_EqualityObjectObjectNull1;
-            var op_EqualityObject____ObjectObject____BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            op_EqualityObject____ObjectObject____BoolInvoker.Invoke(null, op_EqualityObjectObjectNull, op_EqualityObjectObjectNull1);
-            op_EqualityObject____ObjectObject____BoolInvoker.Invoke(null);
+            var result = op_EqualityObjectObjectNull == op_EqualityObjectObjectNull1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_EqualityObjectObjectNull, op_EqualityObjectObjectNull1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -277,10 +277,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object op_InequalityObjectObjectNull = null;
             UnityEngine.Object op_InequalityObjectObjectNull1 = null;
-            var op_InequalityObjectObjectResult = op_InequalityObjectObjectNull != op_InequalityObjectObjectNull1;
-            var op_InequalityObject____ObjectObject____BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            op_InequalityObject____ObjectObject____BoolInvoker.Invoke(null, op_InequalityObjectObjectNull, op_InequalityObjectObjectNull1);
-            op_InequalityObject____ObjectObject____BoolInvoker.Invoke(null);
+            var result = op_InequalityObjectObjectNull != op_InequalityObjectObjectNull1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_InequalityObjectObjectNull, op_InequalityObjectObjectNull1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -291,10 +291,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UIElements_RectIntField_UxmlSerializedData_op_Implicit()
         {
             UnityEngine.Object op_ImplicitObjectBoolNull = null;
-            var op_ImplicitObjectBoolResult = (System.Boolean)op_ImplicitObjectBoolNull;
-            var op_ImplicitObject_BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            op_ImplicitObject_BoolInvoker.Invoke(null, op_ImplicitObjectBoolNull);
-            op_ImplicitObject_BoolInvoker.Invoke(null);
+            var result = (System.Boolean)op_ImplicitObjectBoolNull;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_ImplicitObjectBoolNull);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -302,10 +302,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object op_EqualityObjectObjectNull = null;
             UnityEngine.Object op_EqualityObjectObjectNull1 = null;
-            var op_EqualityObjectObjectResult = op_EqualityObjectObjectNull == op_EqualityObjectObjectNull1;
-            var op_EqualityObject____ObjectObject____BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            op_EqualityObject____ObjectObject____BoolInvoker.Invoke(null, op_EqualityObjectObjectNull, op_EqualityObjectObjectNull1);
-            op_EqualityObject____ObjectObject____BoolInvoker.Invoke(null);
+            var result = op_EqualityObjectObjectNull == op_EqualityObjectObjectNull1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_EqualityObjectObjectNull, op_EqualityObjectObjectNull1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -313,10 +313,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object op_InequalityObjectObjectNull = null;
             UnityEngine.Object op_InequalityObjectObjectNull1 = null;
-            var op_InequalityObjectObjectResult = op_InequalityObjectObjectNull != op_InequalityObjectObjectNull1;
-            var op_InequalityObject____ObjectObject____BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            op_InequalityObject____ObjectObject____BoolInvoker.Invoke(null, op_InequalityObjectObjectNull, op_InequalityObjectObjectNull1);
-            op_InequalityObject____ObjectObject____BoolInvoker.Invoke(null);
+            var result = op_InequalityObjectObjectNull != op_InequalityObjectObjectNull1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_InequalityObjectObjectNull, op_InequalityObjectObjectNull1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -327,10 +327,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UIElements_RepeatButton_UxmlSerializedData_op_Implicit()
         {
             UnityEngine.Object op_ImplicitObjectBoolNull = null;
-            var op_ImplicitObjectBoolResult = (System.Boolean)op_ImplicitObjectBoolNull;
-            var op_ImplicitObject_BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            op_ImplicitObject_BoolInvoker.Invoke(null, op_ImplicitObjectBoolNull);
-            op_ImplicitObject_BoolInvoker.Invoke(null);
+            var result = (System.Boolean)op_ImplicitObjectBoolNull;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_ImplicitObjectBoolNull);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -338,10 +338,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object op_EqualityObjectObjectNull = null;
             UnityEngine.Object op_EqualityObjectObjectNull1 = null;
-            var op_EqualityObjectObjectResult = op_EqualityObjectObjectNull == op_EqualityObjectObjectNull1;
-            var op_EqualityObject____ObjectObject____BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            op_EqualityObject____ObjectObject____BoolInvoker.Invoke(null, op_EqualityObjectObjectNull, op_EqualityObjectObjectNull1);
-            op_EqualityObject____ObjectObject____BoolInvoker.Invoke(null);
+            var result = op_EqualityObjectObjectNull == op_EqualityObjectObjectNull1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_EqualityObjectObjectNull, op_EqualityObjectObjectNull1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -349,10 +349,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object op_InequalityObjectObjectNull = null;
             UnityEngine.Object op_InequalityObjectObjectNull1 = null;
-            var op_InequalityObjectObjectResult = op_InequalityObjectObjectNull != op_InequalityObjectObjectNull1;
-            var op_InequalityObject____ObjectObject____BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            op_InequalityObject____ObjectObject____BoolInvoker.Invoke(null, op_InequalityObjectObjectNull, op_InequalityObjectObjectNull1);
-            op_InequalityObject____ObjectObject____BoolInvoker.Invoke(null);
+            var result = op_InequalityObjectObjectNull != op_InequalityObjectObjectNull1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_InequalityObjectObjectNull, op_InequalityObjectObjectNull1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -363,10 +363,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UIElements_ScrollView_UxmlSerializedData_op_Implicit()
         {
             UnityEngine.Object op_ImplicitObjectBoolNull = null;
-            var op_ImplicitObjectBoolResult = (System.Boolean)op_ImplicitObjectBoolNull;
-            var op_ImplicitObject_BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            op_ImplicitObject_BoolInvoker.Invoke(null, op_ImplicitObjectBoolNull);
-            op_ImplicitObject_BoolInvoker.Invoke(null);
+            var result = (System.Boolean)op_ImplicitObjectBoolNull;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_ImplicitObjectBoolNull);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -374,10 +374,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object op_EqualityObjectObjectNull = null;
             UnityEngine.Object op_EqualityObjectObjectNull1 = null;
-            var op_EqualityObjectObjectResult = op_EqualityObjectObjectNull == op_EqualityObjectObjectNull1;
-            var op_EqualityObject____ObjectObject____BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            op_EqualityObject____ObjectObject____BoolInvoker.Invoke(null, op_EqualityObjectObjectNull, op_EqualityObjectObjectNull1);
-            op_EqualityObject____ObjectObject____BoolInvoker.Invoke(null);
+            var result = op_EqualityObjectObjectNull == op_EqualityObjectObjectNull1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_EqualityObjectObjectNull, op_EqualityObjectObjectNull1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -385,10 +385,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object op_InequalityObjectObjectNull = null;
             UnityEngine.Object op_InequalityObjectObjectNull1 = null;
-            var op_InequalityObjectObjectResult = op_InequalityObjectObjectNull != op_InequalityObjectObjectNull1;
-            var op_InequalityObject____ObjectObject____BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            op_InequalityObject____ObjectObject____BoolInvoker.Invoke(null, op_InequalityObjectObjectNull, op_InequalityObjectObjectNull1);
-            op_InequalityObject____ObjectObject____BoolInvoker.Invoke(null);
+            var result = op_InequalityObjectObjectNull != op_InequalityObjectObjectNull1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_InequalityObjectObjectNull, op_InequalityObjectObjectNull1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -399,10 +399,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UIElements_Scroller_UxmlSerializedData_op_Implicit()
         {
             UnityEngine.Object op_ImplicitObjectBoolNull = null;
-            var op_ImplicitObjectBoolResult = (System.Boolean)op_ImplicitObjectBoolNull;
-            var op_ImplicitObject_BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            op_ImplicitObject_BoolInvoker.Invoke(null, op_ImplicitObjectBoolNull);
-            op_ImplicitObject_BoolInvoker.Invoke(null);
+            var result = (System.Boolean)op_ImplicitObjectBoolNull;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_ImplicitObjectBoolNull);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -410,10 +410,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object op_EqualityObjectObjectNull = null;
             UnityEngine.Object op_EqualityObjectObjectNull1 = null;
-            var op_EqualityObjectObjectResult = op_EqualityObjectObjectNull == op_EqualityObjectObjectNull1;
-            var op_EqualityObject____ObjectObject____BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            op_EqualityObject____ObjectObject____BoolInvoker.Invoke(null, op_EqualityObjectObjectNull, op_EqualityObjectObjectNull1);
-            op_EqualityObject____ObjectObject____BoolInvoker.Invoke(null);
+            var result = op_EqualityObjectObjectNull == op_EqualityObjectObjectNull1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_EqualityObjectObjectNull, op_EqualityObjectObjectNull1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -421,10 +421,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object op_InequalityObjectObjectNull = null;
             UnityEngine.Object op_InequalityObjectObjectNull1 = null;
-            var op_InequalityObjectObjectResult = op_InequalityObjectObjectNull != op_InequalityObjectObjectNull1;
-            var op_InequalityObject____ObjectObject____BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            op_InequalityObject____ObjectObject____BoolInvoker.Invoke(null, op_InequalityObjectObjectNull, op_InequalityObjectObjectNull1);
-            op_InequalityObject____ObjectObject____BoolInvoker.Invoke(null);
+            var result = op_InequalityObjectObjectNull != op_InequalityObjectObjectNull1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_InequalityObjectObjectNull, op_InequalityObjectObjectNull1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -436,10 +436,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UIElements_SliderInt_UxmlSerializedData_op_Implicit()
         {
             UnityEngine.Object op_ImplicitObjectBoolNull = null;
-            var op_ImplicitObjectBoolResult = (System.Boolean)op_ImplicitObjectBoolNull;
-            var op_ImplicitObject_BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            op_ImplicitObject_BoolInvoker.Invoke(null, op_ImplicitObjectBoolNull);
-            op_ImplicitObject_BoolInvoker.Invoke(null);
+            var result = (System.Boolean)op_ImplicitObjectBoolNull;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_ImplicitObjectBoolNull);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -447,10 +447,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object op_EqualityObjectObjectNull = null;
             UnityEngine.Object op_EqualityObjectObjectNull1 = null;
-            var op_EqualityObjectObjectResult = op_EqualityObjectObjectNull == op_EqualityObjectObjectNull1;
-            var op_EqualityObject____ObjectObject____BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            op_EqualityObject____ObjectObject____BoolInvoker.Invoke(null, op_EqualityObjectObjectNull, op_EqualityObjectObjectNull1);
-            op_EqualityObject____ObjectObject____BoolInvoker.Invoke(null);
+            var result = op_EqualityObjectObjectNull == op_EqualityObjectObjectNull1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_EqualityObjectObjectNull, op_EqualityObjectObjectNull1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -458,10 +458,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object op_InequalityObjectObjectNull = null;
             UnityEngine.Object op_InequalityObjectObjectNull1 = null;
-            var op_InequalityObjectObjectResult = op_InequalityObjectObjectNull != op_InequalityObjectObjectNull1;
-            var op_InequalityObject____ObjectObject____BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            op_InequalityObject____ObjectObject____BoolInvoker.Invoke(null, op_InequalityObjectObjectNull, op_InequalityObjectObjectNull1);
-            op_InequalityObject____ObjectObject____BoolInvoker.Invoke(null);
+            var result = op_InequalityObjectObjectNull != op_InequalityObjectObjectNull1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_InequalityObjectObjectNull, op_InequalityObjectObjectNull1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -472,10 +472,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UIElements_Slider_UxmlSerializedData_op_Implicit()
         {
             UnityEngine.Object op_ImplicitObjectBoolNull = null;
-            var op_ImplicitObjectBoolResult = (System.Boolean)op_ImplicitObjectBoolNull;
-            var op_ImplicitObject_BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            op_ImplicitObject_BoolInvoker.Invoke(null, op_ImplicitObjectBoolNull);
-            op_ImplicitObject_BoolInvoker.Invoke(null);
+            var result = (System.Boolean)op_ImplicitObjectBoolNull;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_ImplicitObjectBoolNull);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -483,10 +483,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object op_EqualityObjectObjectNull = null;
             UnityEngine.Object op_EqualityObjectObjectNull1 = null;
-            var op_EqualityObjectObjectResult = op_EqualityObjectObjectNull == op_EqualityObjectObjectNull1;
-            var op_EqualityObject____ObjectObject____BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            op_EqualityObject____ObjectObject____BoolInvoker.Invoke(null, op_EqualityObjectObjectNull, op_EqualityObjectObjectNull1);
-            op_EqualityObject____ObjectObject____BoolInvoker.Invoke(null);
+            var result = op_EqualityObjectObjectNull == op_EqualityObjectObjectNull1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_EqualityObjectObjectNull, op_EqualityObjectObjectNull1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -494,10 +494,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object op_InequalityObjectObjectNull = null;
             UnityEngine.Object op_InequalityObjectObjectNull1 = null;
-            var op_InequalityObjectObjectResult = op_InequalityObjectObjectNull != op_InequalityObjectObjectNull1;
-            var op_InequalityObject____ObjectObject____BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            op_InequalityObject____ObjectObject____BoolInvoker.Invoke(null, op_InequalityObjectObjectNull, op_InequalityObjectObjectNull1);
-            op_InequalityObject____ObjectObject____BoolInvoker.Invoke(null);
+            var result = op_InequalityObjectObjectNull != op_InequalityObjectObjectNull1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_InequalityObjectObjectNull, op_InequalityObjectObjectNull1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -508,10 +508,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UIElements_SortColumnDescription_UxmlSerializedData_op_Implicit()
         {
             UnityEngine.Object op_ImplicitObjectBoolNull = null;
-            var op_ImplicitObjectBoolResult = (System.Boolean)op_ImplicitObjectBoolNull;
-            var op_ImplicitObject_BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            op_ImplicitObject_BoolInvoker.Invoke(null, op_ImplicitObjectBoolNull);
-            op_ImplicitObject_BoolInvoker.Invoke(null);
+            var result = (System.Boolean)op_ImplicitObjectBoolNull;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_ImplicitObjectBoolNull);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -519,10 +519,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object op_EqualityObjectObjectNull = null;
             UnityEngine.Object op_EqualityObjectObjectNull1 = null;
-            var op_EqualityObjectObjectResult = op_EqualityObjectObjectNull == op_EqualityObjectObjectNull1;
-            var op_EqualityObject____ObjectObject____BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            op_EqualityObject____ObjectObject____BoolInvoker.Invoke(null, op_EqualityObjectObjectNull, op_EqualityObjectObjectNull1);
-            op_EqualityObject____ObjectObject____BoolInvoker.Invoke(null);
+            var result = op_EqualityObjectObjectNull == op_EqualityObjectObjectNull1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_EqualityObjectObjectNull, op_EqualityObjectObjectNull1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -530,10 +530,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object op_InequalityObjectObjectNull = null;
             UnityEngine.Object op_InequalityObjectObjectNull1 = null;
-            var op_InequalityObjectObjectResult = op_InequalityObjectObjectNull != op_InequalityObjectObjectNull1;
-            var op_InequalityObject____ObjectObject____BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            op_InequalityObject____ObjectObject____BoolInvoker.Invoke(null, op_InequalityObjectObjectNull, op_InequalityObjectObjectNull1);
-            op_InequalityObject____ObjectObject____BoolInvoker.Invoke(null);
+            var result = op_InequalityObjectObjectNull != op_InequalityObjectObjectNull1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_InequalityObjectObjectNull, op_InequalityObjectObjectNull1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -544,10 +544,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UIElements_SortColumnDescriptions_UxmlSerializedData_op_Implicit()
         {
             UnityEngine.Object op_ImplicitObjectBoolNull = null;
-            var op_ImplicitObjectBoolResult = (System.Boolean)op_ImplicitObjectBoolNull;
-            var op_ImplicitObject_BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            op_ImplicitObject_BoolInvoker.Invoke(null, op_ImplicitObjectBoolNull);
-            op_ImplicitObject_BoolInvoker.Invoke(null);
+            var result = (System.Boolean)op_ImplicitObjectBoolNull;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_ImplicitObjectBoolNull);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -555,10 +555,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object op_EqualityObjectObjectNull = null;
             UnityEngine.Object op_EqualityObjectObjectNull1 = null;
-            var op_EqualityObjectObjectResult = op_EqualityObjectObjectNull == op_EqualityObjectObjectNull1;
-            var op_EqualityObject____ObjectObject____BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            op_EqualityObject____ObjectObject____BoolInvoker.Invoke(null, op_EqualityObjectObjectNull, op_EqualityObjectObjectNull1);
-            op_EqualityObject____ObjectObject____BoolInvoker.Invoke(null);
+            var result = op_EqualityObjectObjectNull == op_EqualityObjectObjectNull1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_EqualityObjectObjectNull, op_EqualityObjectObjectNull1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -566,10 +566,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object op_InequalityObjectObjectNull = null;
             UnityEngine.Object op_InequalityObjectObjectNull1 = null;
-            var op_InequalityObjectObjectResult = op_InequalityObjectObjectNull != op_InequalityObjectObjectNull1;
-            var op_InequalityObject____ObjectObject____BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            op_InequalityObject____ObjectObject____BoolInvoker.Invoke(null, op_InequalityObjectObjectNull, op_InequalityObjectObjectNull1);
-            op_InequalityObject____ObjectObject____BoolInvoker.Invoke(null);
+            var result = op_InequalityObjectObjectNull != op_InequalityObjectObjectNull1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_InequalityObjectObjectNull, op_InequalityObjectObjectNull1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -580,10 +580,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UIElements_TabView_UxmlSerializedData_op_Implicit()
         {
             UnityEngine.Object op_ImplicitObjectBoolNull = null;
-            var op_ImplicitObjectBoolResult = (System.Boolean)op_ImplicitObjectBoolNull;
-            var op_ImplicitObject_BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            op_ImplicitObject_BoolInvoker.Invoke(null, op_ImplicitObjectBoolNull);
-            op_ImplicitObject_BoolInvoker.Invoke(null);
+            var result = (System.Boolean)op_ImplicitObjectBoolNull;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_ImplicitObjectBoolNull);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -591,10 +591,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object op_EqualityObjectObjectNull = null;
             UnityEngine.Object op_EqualityObjectObjectNull1 = null;
-            var op_EqualityObjectObjectResult = op_EqualityObjectObjectNull == op_EqualityObjectObjectNull1;
-            var op_EqualityObject____ObjectObject____BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            op_EqualityObject____ObjectObject____BoolInvoker.Invoke(null, op_EqualityObjectObjectNull, op_EqualityObjectObjectNull1);
-            op_EqualityObject____ObjectObject____BoolInvoker.Invoke(null);
+            var result = op_EqualityObjectObjectNull == op_EqualityObjectObjectNull1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_EqualityObjectObjectNull, op_EqualityObjectObjectNull1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -602,10 +602,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object op_InequalityObjectObjectNull = null;
             UnityEngine.Object op_InequalityObjectObjectNull1 = null;
-            var op_InequalityObjectObjectResult = op_InequalityObjectObjectNull != op_InequalityObjectObjectNull1;
-            var op_InequalityObject____ObjectObject____BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            op_InequalityObject____ObjectObject____BoolInvoker.Invoke(null, op_InequalityObjectObjectNull, op_InequalityObjectObjectNull1);
-            op_InequalityObject____ObjectObject____BoolInvoker.Invoke(null);
+            var result = op_InequalityObjectObjectNull != op_InequalityObjectObjectNull1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_InequalityObjectObjectNull, op_InequalityObjectObjectNull1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -616,10 +616,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UIElements_Tab_UxmlSerializedData_op_Implicit()
         {
             UnityEngine.Object op_ImplicitObjectBoolNull = null;
-            var op_ImplicitObjectBoolResult = (System.Boolean)op_ImplicitObjectBoolNull;
-            var op_ImplicitObject_BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            op_ImplicitObject_BoolInvoker.Invoke(null, op_ImplicitObjectBoolNull);
-            op_ImplicitObject_BoolInvoker.Invoke(null);
+            var result = (System.Boolean)op_ImplicitObjectBoolNull;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_ImplicitObjectBoolNull);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -627,10 +627,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object op_EqualityObjectObjectNull = null;
             UnityEngine.Object op_EqualityObjectObjectNull1 = null;
-            var op_EqualityObjectObjectResult = op_EqualityObjectObjectNull == op_EqualityObjectObjectNull1;
-            var op_EqualityObject____ObjectObject____BoolInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            op_EqualityObject____ObjectObject____BoolInvoker.Invoke(null, op_EqualityObjectObjectNull, op_EqualityObjectObjectNull1);
-            op_EqualityObject____ObjectObject____BoolInvoker.Invoke(null);
+            var result = op_EqualityObjectObjectNull == op_EqualityObjectObjectNull1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, op_EqualityObjectObjectNull, op_EqualityObjectObjectNull1);
+            invoker.Invoke(null);
         }
     }
 }
