@@ -41,7 +41,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Writing != between two UnityEngine.Object operands binds to the engine's overloaded
 			// inequality operator rather than to reference comparison. That binding is what ties
 			// the operator into the build. With both sides null it evaluates to false.
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteGlyph_op_Inequality_TMP_SpriteGlyph_TMP_SpriteGlyph = arg0 != arg1;
+			var result = arg0 != arg1;
 
 
 
@@ -84,7 +84,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Casting a UnityEngine.Object to bool binds to the engine's implicit truth-test
 			// operator. That operator yields false for a null reference, so this line evaluates to
 			// false here.
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Style_op_Implicit_TMP_Style = (bool)arg0;
+			var result = (bool)arg0;
 
 
 
@@ -120,7 +120,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			// With both operands null this evaluates to true. Only the operator reference matters
 			// for preservation, not the value.
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Style_op_Equality_TMP_Style_TMP_Style = arg0 == arg1;
+			var result = arg0 == arg1;
 
 
 
@@ -147,7 +147,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Style_op_Inequality_TMP_Style_TMP_Style = arg0 != arg1;
+			var result = arg0 != arg1;
 
 
 
@@ -173,7 +173,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_TextEventHandler_CharacterSelectionEvent_op_Implicit_CharacterSelectionEvent = (bool)arg0;
+			var result = (bool)arg0;
 
 
 
@@ -200,7 +200,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_TextEventHandler_CharacterSelectionEvent_op_Equality_CharacterSelectionEvent_CharacterSelectionEvent = arg0 == arg1;
+			var result = arg0 == arg1;
 
 
 
@@ -226,7 +226,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_TextEventHandler_CharacterSelectionEvent_op_Inequality_CharacterSelectionEvent_CharacterSelectionEvent = arg0 != arg1;
+			var result = arg0 != arg1;
 
 
 
@@ -251,7 +251,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_TextEventHandler_LineSelectionEvent_op_Implicit_LineSelectionEvent = (bool)arg0;
+			var result = (bool)arg0;
 
 
 
@@ -277,7 +277,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_TextEventHandler_LineSelectionEvent_op_Equality_LineSelectionEvent_LineSelectionEvent = arg0 == arg1;
+			var result = arg0 == arg1;
 
 
 
@@ -303,7 +303,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_TextEventHandler_LineSelectionEvent_op_Inequality_LineSelectionEvent_LineSelectionEvent = arg0 != arg1;
+			var result = arg0 != arg1;
 
 
 
@@ -328,7 +328,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_TextEventHandler_LinkSelectionEvent_op_Implicit_LinkSelectionEvent = (bool)arg0;
+			var result = (bool)arg0;
 
 
 
@@ -354,7 +354,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_TextEventHandler_LinkSelectionEvent_op_Equality_LinkSelectionEvent_LinkSelectionEvent = arg0 == arg1;
+			var result = arg0 == arg1;
 
 
 
@@ -380,7 +380,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_TextEventHandler_LinkSelectionEvent_op_Inequality_LinkSelectionEvent_LinkSelectionEvent = arg0 != arg1;
+			var result = arg0 != arg1;
 
 
 
@@ -405,7 +405,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_TextEventHandler_SpriteSelectionEvent_op_Implicit_SpriteSelectionEvent = (bool)arg0;
+			var result = (bool)arg0;
 
 
 
@@ -431,7 +431,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_TextEventHandler_SpriteSelectionEvent_op_Equality_SpriteSelectionEvent_SpriteSelectionEvent = arg0 == arg1;
+			var result = arg0 == arg1;
 
 
 
@@ -457,7 +457,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_TextEventHandler_SpriteSelectionEvent_op_Inequality_SpriteSelectionEvent_SpriteSelectionEvent = arg0 != arg1;
+			var result = arg0 != arg1;
 
 
 
@@ -482,7 +482,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_TextEventHandler_WordSelectionEvent_op_Implicit_WordSelectionEvent = (bool)arg0;
+			var result = (bool)arg0;
 
 
 
@@ -508,7 +508,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_TextEventHandler_WordSelectionEvent_op_Equality_WordSelectionEvent_WordSelectionEvent = arg0 == arg1;
+			var result = arg0 == arg1;
 
 
 
@@ -534,7 +534,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_TextEventHandler_WordSelectionEvent_op_Inequality_WordSelectionEvent_WordSelectionEvent = arg0 != arg1;
+			var result = arg0 != arg1;
 
 
 
@@ -562,7 +562,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TextAlignmentOptions_op_Implicit_TextAlignmentOptions = (bool)arg0;
+			var result = (bool)arg0;
 
 
 
@@ -588,7 +588,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TextAlignmentOptions_op_Equality_TextAlignmentOptions_TextAlignmentOptions = arg0 == arg1;
+			var result = arg0 == arg1;
 
 
 
@@ -614,7 +614,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TextAlignmentOptions_op_Inequality_TextAlignmentOptions_TextAlignmentOptions = arg0 != arg1;
+			var result = arg0 != arg1;
 
 
 
@@ -639,7 +639,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_VerticalAlignmentOptions_op_Implicit_VerticalAlignmentOptions = (bool)arg0;
+			var result = (bool)arg0;
 
 
 
@@ -665,7 +665,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_VerticalAlignmentOptions_op_Equality_VerticalAlignmentOptions_VerticalAlignmentOptions = arg0 == arg1;
+			var result = arg0 == arg1;
 
 
 
@@ -691,7 +691,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_VerticalAlignmentOptions_op_Inequality_VerticalAlignmentOptions_VerticalAlignmentOptions = arg0 != arg1;
+			var result = arg0 != arg1;
 
 
 
@@ -716,7 +716,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Audio_IAudioGenerator_Serializable_op_Implicit_IAudioGenerator_Serializable = (bool)arg0;
+			var result = (bool)arg0;
 
 
 
@@ -742,7 +742,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Audio_IAudioGenerator_Serializable_op_Equality_IAudioGenerator_Serializable_IAudioGenerator_Serializable = arg0 == arg1;
+			var result = arg0 == arg1;
 
 
 
@@ -768,7 +768,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Audio_IAudioGenerator_Serializable_op_Inequality_IAudioGenerator_Serializable_IAudioGenerator_Serializable = arg0 != arg1;
+			var result = arg0 != arg1;
 
 
 
@@ -793,7 +793,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_EventSystems_EventTrigger_TriggerEvent_op_Implicit_TriggerEvent = (bool)arg0;
+			var result = (bool)arg0;
 
 
 
@@ -819,7 +819,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_EventSystems_EventTrigger_TriggerEvent_op_Equality_TriggerEvent_TriggerEvent = arg0 == arg1;
+			var result = arg0 == arg1;
 
 
 
@@ -845,7 +845,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_EventSystems_EventTrigger_TriggerEvent_op_Inequality_TriggerEvent_TriggerEvent = arg0 != arg1;
+			var result = arg0 != arg1;
 
 
 
@@ -870,7 +870,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Events_UnityEvent_op_Implicit_UnityEvent = (bool)arg0;
+			var result = (bool)arg0;
 
 
 
@@ -896,7 +896,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Events_UnityEvent_op_Equality_UnityEvent_UnityEvent = arg0 == arg1;
+			var result = arg0 == arg1;
 
 
 
@@ -922,7 +922,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Events_UnityEvent_op_Inequality_UnityEvent_UnityEvent = arg0 != arg1;
+			var result = arg0 != arg1;
 
 
 
@@ -947,7 +947,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Events_UnityEventBase_op_Implicit_UnityEventBase = (bool)arg0;
+			var result = (bool)arg0;
 
 
 
@@ -973,7 +973,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Events_UnityEventBase_op_Equality_UnityEventBase_UnityEventBase = arg0 == arg1;
+			var result = arg0 == arg1;
 
 
 
@@ -999,7 +999,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Events_UnityEventBase_op_Inequality_UnityEventBase_UnityEventBase = arg0 != arg1;
+			var result = arg0 != arg1;
 
 
 
@@ -1024,7 +1024,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_ParticleSystem_MinMaxCurve_op_Implicit_MinMaxCurve = (bool)arg0;
+			var result = (bool)arg0;
 
 
 
@@ -1050,7 +1050,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_ParticleSystem_MinMaxCurve_op_Equality_MinMaxCurve_MinMaxCurve = arg0 == arg1;
+			var result = arg0 == arg1;
 
 
 
@@ -1076,7 +1076,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_ParticleSystem_MinMaxCurve_op_Inequality_MinMaxCurve_MinMaxCurve = arg0 != arg1;
+			var result = arg0 != arg1;
 
 
 
@@ -1101,7 +1101,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_ParticleSystem_MinMaxGradient_op_Implicit_MinMaxGradient = (bool)arg0;
+			var result = (bool)arg0;
 
 
 
@@ -1127,7 +1127,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_ParticleSystem_MinMaxGradient_op_Equality_MinMaxGradient_MinMaxGradient = arg0 == arg1;
+			var result = arg0 == arg1;
 
 
 
@@ -1153,7 +1153,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_ParticleSystem_MinMaxGradient_op_Inequality_MinMaxGradient_MinMaxGradient = arg0 != arg1;
+			var result = arg0 != arg1;
 
 
 
@@ -1179,7 +1179,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Quaternion_op_Implicit_Quaternion = (bool)arg0;
+			var result = (bool)arg0;
 
 
 
@@ -1205,7 +1205,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Quaternion_op_Equality_Quaternion_Quaternion = arg0 == arg1;
+			var result = arg0 == arg1;
 
 
 
@@ -1231,7 +1231,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Quaternion_op_Inequality_Quaternion_Quaternion = arg0 != arg1;
+			var result = arg0 != arg1;
 
 
 
@@ -1256,7 +1256,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Rendering_IRenderPipelineGraphicsSettings_op_Implicit_IRenderPipelineGraphicsSettings = (bool)arg0;
+			var result = (bool)arg0;
 
 
 
@@ -1282,7 +1282,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Rendering_IRenderPipelineGraphicsSettings_op_Equality_IRenderPipelineGraphicsSettings_IRenderPipelineGraphicsSettings = arg0 == arg1;
+			var result = arg0 == arg1;
 
 
 
@@ -1310,7 +1310,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 
 
-			var result_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Rendering_IRenderPipelineGraphicsSettings_op_Inequality_IRenderPipelineGraphicsSettings_IRenderPipelineGraphicsSettings = arg0 != arg1;
+			var result = arg0 != arg1;
 
 
 
